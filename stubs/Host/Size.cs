@@ -46,7 +46,7 @@ namespace Host
         double Convert(int to, object opts)
         {
             var value = amount * Math.Pow(1024, unit - to);
-            switch (opts == null ? null : Bridge.Get(opts, "rounding")?.ToString())
+            switch (Bridge.Get(opts, "rounding")?.ToString())
             {
                 case "FLOOR":
                     return Math.Floor(value);

@@ -83,7 +83,7 @@ namespace Amazon.JSII.Runtime
                     ?? throw new MissingMemberException(statics?.FullName ?? target.GetType().FullName, name);
                 return Call(() => property.GetValue(target));
             }
-            var bound = Members<PropertyInfo, JsiiPropertyAttribute>(target, name, (p, a) => a.Name).FirstOrDefault();
+            var bound = target == null ? null : Members<PropertyInfo, JsiiPropertyAttribute>(target, name, (p, a) => a.Name).FirstOrDefault();
             return bound == null ? null : ToHost(Call(() => bound.GetValue(target)));
         }
 

@@ -1,0 +1,26 @@
+// Part of the in-process stand-in of the host: @aws-cdk/core.Stack, the construct whose template
+// holds the CloudFormation elements below it.
+using System;
+
+namespace Host
+{
+    [HostClass("@aws-cdk/core.Stack")]
+    internal sealed class Stack : CoreConstruct
+    {
+        public Stack(Construct scope, string id): base(scope, id)
+        {
+        }
+
+        internal string StackName => Id;
+
+        /// <summary>The nearest stack at or above a construct.</summary>
+        internal static Stack Of(Construct construct)
+        {
+            for (var c = construct; c != null; c = c.Scope)
+            {
+                if (c is Stack stack) return stack;
+            }
+            throw new InvalidOperationException($"No stack could be identified for the construct at path '{construct.Path}'");
+        }
+    }
+}
