@@ -92,6 +92,7 @@ namespace Host
                 case null:
                 case string _:
                 case IConvertible _:
+                case Intrinsic _:
                     return value;
                 case IList list:
                     return list.Cast<object>().Select(Render).ToList();
