@@ -47,7 +47,11 @@ namespace Host
                 if (props.Count > 0) entry["Properties"] = props;
                 resources[resource.LogicalId] = entry;
             }
-            return new Dictionary<string, object> { ["Resources"] = resources };
+            var template = new Dictionary<string, object>();
+            var parameters = elements.OfType<CfnParameter>().ToDictionary(p => p.LogicalId, p => Tokens.Resolve(p.Render()));
+            if (parameters.Count > 0) template["Parameters"] = parameters;
+            template["Resources"] = resources;
+            return template;
         }
 
         /// <summary>The constructs below scope, not below a nested stack.</summary>
