@@ -22,13 +22,15 @@ namespace Host
         {
             get
             {
-                var ids = new List<string>();
-                for (Construct c = this; c != Stack; c = c.Scope) ids.Insert(0, c.Id);
-                var human = string.Concat(ids.Select(id => new string(id.Where(char.IsAsciiLetterOrDigit).ToArray())));
-                if (ids.Count == 1 && human == ids[0]) return human;
-                return human + Convert.ToHexString(MD5.HashData(Encoding.UTF8.GetBytes(string.Join("/", ids)))).Substring(0, 8);
+                var ids = PathBelow(Stack).ToList();
+                var human = string.Concat(ids.Select(Alphanumeric));
+                return ids.Count == 1 && human == ids[0] ? human : human + Hash(string.Join("/", ids));
             }
         }
+
+        internal static string Alphanumeric(string text) => new string(text.Where(char.IsAsciiLetterOrDigit).ToArray());
+
+        internal static string Hash(string text) => Convert.ToHexString(MD5.HashData(Encoding.UTF8.GetBytes(text))).Substring(0, 8);
 
         /// <summary>A token for {"Ref": logical id}, or {"Fn::GetAtt": [logical id, attribute]}.</summary>
         internal string Token(string attribute = null)
@@ -48,6 +50,9 @@ namespace Host
         }
 
         internal string CfnResourceType { get; }
+
+        /// <summary>The template's DeletionPolicy and UpdateReplacePolicy, when a removal policy was applied.</summary>
+        internal string RemovalPolicy { get; set; }
 
         public virtual IDictionary<string, object> CfnProperties => new Dictionary<string, object>();
 

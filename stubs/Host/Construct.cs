@@ -28,5 +28,8 @@ namespace Host
         internal List<Construct> Children { get; } = new List<Construct>();
 
         internal string Path => Scope == null ? Id : Scope.Path + "/" + Id;
+
+        /// <summary>The ids from below ancestor down to this construct.</summary>
+        internal IEnumerable<string> PathBelow(Construct ancestor) => this == ancestor ? Enumerable.Empty<string>() : Scope.PathBelow(ancestor).Append(Id);
     }
 }

@@ -45,6 +45,7 @@ namespace Host
                 var entry = new Dictionary<string, object> { ["Type"] = resource.CfnResourceType };
                 var props = (IDictionary<string, object>)Tokens.Resolve(resource.RenderProperties(resource.CfnProperties));
                 if (props.Count > 0) entry["Properties"] = props;
+                if (resource.RemovalPolicy != null) entry["DeletionPolicy"] = entry["UpdateReplacePolicy"] = resource.RemovalPolicy;
                 resources[resource.LogicalId] = entry;
             }
             var template = new Dictionary<string, object>();

@@ -1,6 +1,7 @@
 // Part of the in-process stand-in of the host: @aws-cdk/core.Stack, the construct whose template
 // holds the CloudFormation elements below it.
 using System;
+using System.Collections.Generic;
 
 namespace Host
 {
@@ -12,6 +13,14 @@ namespace Host
         }
 
         internal string StackName => Id;
+
+        /// <summary>The stacks here have no environment of their own: account and region are known at deployment.</summary>
+        internal string Account => Pseudo("AWS::AccountId");
+
+        internal string Region => Pseudo("AWS::Region");
+
+        /// <summary>A token for {"Ref": name}, the same string on every call.</summary>
+        internal static string Pseudo(string name) => Tokens.AsString(() => new Dictionary<string, object> { ["Ref"] = name }, name);
 
         /// <summary>The nearest stack at or above a construct.</summary>
         internal static Stack Of(Construct construct)
