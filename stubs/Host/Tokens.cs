@@ -15,6 +15,7 @@ namespace Host
     {
         static readonly ConcurrentDictionary<string, Func<object>> Values = new ConcurrentDictionary<string, Func<object>>();
         static readonly Regex Pattern = new Regex(@"\$\{Token\[([^\]]+)\]\}");
+        static readonly Regex ListPattern = new Regex(@"^#\{Token\[([^\]]+)\]\}$");
         static int count;
 
         /// <summary>A string standing for the value that produce gives when the template is written.</summary>
@@ -25,7 +26,8 @@ namespace Host
             return "${Token[" + key + "]}";
         }
 
-        /// <summary>A value as the template shows it: tokens and intrinsics resolved, structs as maps, element by element.</summary>
+        /// <summary>A value as the template shows it: tokens and intrinsics resolved, structs as maps, element by element;
+        /// a list of one list token (#{Token[key]}) gives the token's value.</summary>
         internal static object Resolve(object value)
         {
             switch (value)
@@ -37,6 +39,8 @@ namespace Host
                     return value;
                 case Intrinsic intrinsic:
                     return Resolve(intrinsic.Resolve(null));
+                case IList list when list.Count == 1 && list[0] is string item && ListPattern.Match(item) is Match match && match.Success:
+                    return Resolve(Values[match.Groups[1].Value]());
                 case IList list:
                     return list.Cast<object>().Select(Resolve).ToList();
                 default:
