@@ -10,7 +10,7 @@ using Amazon.JSII.Runtime;
 namespace Host
 {
     [HostClass("@aws-cdk/core.CfnStackSet")]
-    internal sealed class CfnStackSet : CfnResource
+    internal sealed class CfnStackSet : CfnResource, ITaggable
     {
         static readonly string[] Names =
         {

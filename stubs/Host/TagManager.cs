@@ -12,14 +12,24 @@ namespace Host
         readonly SortedDictionary<string, string> tags = new SortedDictionary<string, string>(StringComparer.Ordinal);
         readonly Dictionary<string, double> priorities = new Dictionary<string, double>();
 
+        /// <summary>Sets a tag, or removes it when value is null, unless a higher priority set or removed it last.</summary>
         internal void SetTag(string key, string value, double priority)
         {
             if (priority < priorities.GetValueOrDefault(key, double.MinValue)) return;
-            tags[key] = value;
+            if (value == null) tags.Remove(key);
+            else tags[key] = value;
             priorities[key] = priority;
         }
 
+        internal void RemoveTag(string key, double priority) => SetTag(key, null, priority);
+
         internal List<CfnTag> RenderTags() => tags.Select(t => new CfnTag(t.Key, t.Value)).ToList();
+    }
+
+    /// <summary>A construct that has tags.</summary>
+    internal interface ITaggable
+    {
+        TagManager Tags { get; }
     }
 
     [HostClass("@aws-cdk/core.CfnTag")]
