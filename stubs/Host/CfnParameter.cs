@@ -27,7 +27,7 @@ namespace Host
             var rendered = new Dictionary<string, object> { ["Type"] = "String" };
             foreach (var e in props == null ? Enumerable.Empty<KeyValuePair<string, object>>() : Bridge.ReadAll(props))
             {
-                if (e.Value != null) rendered[char.ToUpperInvariant(e.Key[0]) + e.Key.Substring(1)] = e.Value;
+                if (e.Value != null) rendered[Bridge.HostMember(e.Key)] = e.Value;
             }
             return rendered;
         }

@@ -106,11 +106,11 @@ namespace Host
         {
             if (name == "administrationRoleArn") return "AdministrationRoleARN";
             if (name == "templateUrl") return "TemplateURL";
-            return char.ToUpperInvariant(name[0]) + name.Substring(1);
+            return Bridge.HostMember(name);
         }
 
-        object Get([CallerMemberName] string name = "") => values[char.ToLowerInvariant(name[0]) + name.Substring(1)];
+        object Get([CallerMemberName] string name = "") => values[Bridge.HostName(name)];
 
-        void Set(object value, [CallerMemberName] string name = "") => values[char.ToLowerInvariant(name[0]) + name.Substring(1)] = value;
+        void Set(object value, [CallerMemberName] string name = "") => values[Bridge.HostName(name)] = value;
     }
 }

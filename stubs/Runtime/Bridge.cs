@@ -83,7 +83,7 @@ namespace Amazon.JSII.Runtime
                     ?? throw new MissingMemberException(statics?.FullName ?? target.GetType().FullName, name);
                 return Call(() => property.GetValue(target));
             }
-            var bound = target == null ? null : Members<PropertyInfo, JsiiPropertyAttribute>(target, name, (p, a) => a.Name).FirstOrDefault();
+            var bound = target == null ? null : Members<PropertyInfo, JsiiPropertyAttribute>(target, name, a => a.Name).FirstOrDefault();
             return bound == null ? null : ToHost(Call(() => bound.GetValue(target)));
         }
 
@@ -104,7 +104,7 @@ namespace Amazon.JSII.Runtime
                     ?? throw new MissingMethodException(statics?.FullName ?? target.GetType().FullName, name);
                 return Call(() => method.Invoke(target, args));
             }
-            var bound = Members<MethodInfo, JsiiMethodAttribute>(target, name, (m, a) => a.Name)
+            var bound = Members<MethodInfo, JsiiMethodAttribute>(target, name, a => a.Name)
                 .FirstOrDefault(m => m.GetParameters().Length == args.Length)
                 ?? throw new MissingMethodException(target.GetType().FullName, name);
             var converted = bound.GetParameters().Select((p, i) => FromHost(args[i], p.ParameterType)).ToArray();
@@ -116,10 +116,9 @@ namespace Amazon.JSII.Runtime
         {
             if (IsHost(target))
             {
-                return target.GetType().GetProperties().Select(p => new KeyValuePair<string, object>(
-                    char.ToLowerInvariant(p.Name[0]) + p.Name.Substring(1), p.GetValue(target)));
+                return target.GetType().GetProperties().Select(p => new KeyValuePair<string, object>(HostName(p.Name), p.GetValue(target)));
             }
-            return Members<PropertyInfo, JsiiPropertyAttribute>(target, null, (p, a) => a.Name)
+            return Members<PropertyInfo, JsiiPropertyAttribute>(target, null, a => a.Name)
                 .GroupBy(p => p.GetCustomAttribute<JsiiPropertyAttribute>().Name)
                 .Select(g => new KeyValuePair<string, object>(g.Key, ToHost(g.First().GetValue(target))));
         }
@@ -221,19 +220,26 @@ namespace Amazon.JSII.Runtime
         }
 
         /// <summary>Members of a .NET object's class and interfaces whose host name is name (any, when null).</summary>
-        static IEnumerable<T> Members<T, TAttribute>(object target, string name, Func<T, TAttribute, string> nameOf)
+        static IEnumerable<T> Members<T, TAttribute>(object target, string name, Func<TAttribute, string> nameOf)
             where T : MemberInfo where TAttribute : Attribute
         {
             var type = target.GetType();
             var members = typeof(T) == typeof(PropertyInfo)
                 ? type.GetProperties(AnyInstance).Concat(type.GetInterfaces().SelectMany(i => i.GetProperties())).Cast<T>()
                 : type.GetMethods(AnyInstance).Concat(type.GetInterfaces().SelectMany(i => i.GetMethods())).Cast<T>();
-            return members.Where(m => m.GetCustomAttribute<TAttribute>() is TAttribute a && (name == null || nameOf(m, a) == name));
+            return members.Where(m => m.GetCustomAttribute<TAttribute>() is TAttribute a && (name == null || nameOf(a) == name));
         }
 
-        static string HostMember(string name)
+        /// <summary>The host class member for a host name: toGibibytes is ToGibibytes.</summary>
+        internal static string HostMember(string name)
         {
             return char.ToUpperInvariant(name[0]) + name.Substring(1);
+        }
+
+        /// <summary>The host name of a host class member: ToGibibytes is toGibibytes.</summary>
+        internal static string HostName(string member)
+        {
+            return char.ToLowerInvariant(member[0]) + member.Substring(1);
         }
 
         static BindingFlags Flags(Type statics)
