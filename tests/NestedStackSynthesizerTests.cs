@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using Amazon.CDK;
 using Xunit;
 
@@ -14,7 +15,8 @@ public class NestedStackSynthesizerTests
             PermissionModel = "SELF_MANAGED",
             TemplateUrl = "https://example.com/fleet.json",
             AdministrationRoleArn = "arn:aws:iam::123456789012:role/Admin",
-            Parameters = new object[] { new CfnStackSet.ParameterProperty { ParameterKey = "Env", ParameterValue = "prod" } },
+            AutoDeployment = new Enabled(),
+            Parameters = new object[] { new CfnStackSet.ParameterProperty { ParameterKey = "Env", ParameterValue = "prod" }, new Enabled() },
             Tags = new ICfnTag[] { new CfnTag { Key = "team", Value = "ops" } },
         });
         new CfnStackSet(stack, "Copy", new CfnStackSetProps { StackSetName = "copy", PermissionModel = "SELF_MANAGED", Description = $"Copy of {fleet.AttrStackSetId}" });
@@ -24,10 +26,16 @@ public class NestedStackSynthesizerTests
         Assert.Equal("AWS::CloudFormation::StackSet", resources.GetProperty("Fleet").GetProperty("Type").GetString());
         Assert.Equal("https://example.com/fleet.json", props.GetProperty("TemplateURL").GetString());
         Assert.Equal("arn:aws:iam::123456789012:role/Admin", props.GetProperty("AdministrationRoleARN").GetString());
-        Assert.Equal("""[{"ParameterKey":"Env","ParameterValue":"prod"}]""", Synth.Compact(props.GetProperty("Parameters")));
+        Assert.Equal("""{"Enabled":true}""", Synth.Compact(props.GetProperty("AutoDeployment")));
+        Assert.Equal("""[{"ParameterKey":"Env","ParameterValue":"prod"},{"Enabled":true}]""", Synth.Compact(props.GetProperty("Parameters")));
         Assert.Equal("""[{"Key":"team","Value":"ops"}]""", Synth.Compact(props.GetProperty("Tags")));
         Assert.Equal("""{"Fn::Join":["",["Copy of ",{"Fn::GetAtt":["Fleet","StackSetId"]}]]}""",
             Synth.Compact(resources.GetProperty("Copy").GetProperty("Properties").GetProperty("Description")));
+    }
+
+    class Enabled : IResolvable
+    {
+        public object Resolve(IResolveContext context) => new Dictionary<string, object> { ["Enabled"] = true };
     }
 
     [Fact]

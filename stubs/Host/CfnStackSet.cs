@@ -84,7 +84,7 @@ namespace Host
             inspector.AddAttribute("cloudformation:props", CfnProperties);
         }
 
-        /// <summary>The same values under their CloudFormation names; structs and maps become maps of those names.</summary>
+        /// <summary>The same values under their CloudFormation names; structs and maps become maps of those names, resolvables stay.</summary>
         static object Render(object value)
         {
             switch (value)
@@ -93,6 +93,7 @@ namespace Host
                 case string _:
                 case IConvertible _:
                 case Intrinsic _:
+                case object _ when Bridge.IsResolvable(value):
                     return value;
                 case IList list:
                     return list.Cast<object>().Select(Render).ToList();

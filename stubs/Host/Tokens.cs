@@ -26,7 +26,7 @@ namespace Host
             return "${Token[" + key + "]}";
         }
 
-        /// <summary>A value as the template shows it: tokens and intrinsics resolved, structs as maps, element by element;
+        /// <summary>A value as the template shows it: tokens, intrinsics and a caller's IResolvables resolved, structs as maps, element by element;
         /// a list of one list token (#{Token[key]}) gives the token's value.</summary>
         internal static object Resolve(object value)
         {
@@ -39,6 +39,8 @@ namespace Host
                     return value;
                 case Intrinsic intrinsic:
                     return Resolve(intrinsic.Resolve(null));
+                case object resolvable when Bridge.IsResolvable(resolvable):
+                    return Resolve(Bridge.Invoke(resolvable, "resolve", new object[] { null }));
                 case IList list when list.Count == 1 && list[0] is string item && ListPattern.Match(item) is Match match && match.Success:
                     return Resolve(Values[match.Groups[1].Value]());
                 case IList list:

@@ -123,6 +123,12 @@ namespace Amazon.JSII.Runtime
                 .Select(g => new KeyValuePair<string, object>(g.Key, ToHost(g.First().GetValue(target))));
         }
 
+        /// <summary>Whether a .NET object has the host method resolve, as a caller's IResolvable has.</summary>
+        internal static bool IsResolvable(object value)
+        {
+            return value != null && !IsHost(value) && Members<MethodInfo, JsiiMethodAttribute>(value, "resolve", a => a.Name).Any();
+        }
+
         internal static bool IsHost(object value)
         {
             return value != null && HostFqn(value.GetType()) != null;
