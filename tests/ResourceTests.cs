@@ -38,6 +38,9 @@ public class ResourceTests
         Assert.Equal("222222222222", mirror.Env.Account);
         Assert.Equal("us-east-2", mirror.Env.Region);
         Assert.Null(mirror.Name);
+        var aws = new ScopedAws(stack);
+        var local = new Fleet(stack, "Local", new ResourceProps { EnvironmentFromArn = $"arn:{aws.Partition}:s3:{aws.Region}:{aws.AccountId}:bucket" });
+        Assert.Equal(aws.AccountId, local.Env.Account);
         var spare = new Fleet(stack, "Spare");
         Assert.Matches("^opsspare[0-9a-f]{8}$", spare.Generated);
         Assert.Equal("Spare.Name", spare.NameAttribute("Spare.Name"));
@@ -53,6 +56,7 @@ public class ResourceTests
         Assert.False(resources["Spare"].Value.TryGetProperty("DeletionPolicy", out _));
         Assert.Equal("eu-west-1", resources["Fleet"].Value.GetProperty("Properties").GetProperty("Description").GetString());
         Assert.Equal("""{"Ref":"AWS::Region"}""", Synth.Compact(resources["Spare"].Value.GetProperty("Properties").GetProperty("Description")));
+        Assert.Equal("""{"Ref":"AWS::Region"}""", Synth.Compact(resources["Local"].Value.GetProperty("Properties").GetProperty("Description")));
     }
 
     [Fact]

@@ -19,8 +19,8 @@ namespace Host
 
         internal string Region => Pseudo("AWS::Region");
 
-        /// <summary>A token for {"Ref": name}, the same string on every call.</summary>
-        internal static string Pseudo(string name) => Tokens.AsString(() => new Dictionary<string, object> { ["Ref"] = name }, name);
+        /// <summary>A token for {"Ref": name}, the same string on every call, with no ':' that would split an ARN built from it.</summary>
+        internal static string Pseudo(string name) => Tokens.AsString(() => new Dictionary<string, object> { ["Ref"] = name }, name.Replace("::", "."));
 
         /// <summary>The nearest stack at or above a construct.</summary>
         internal static Stack Of(Construct construct)
